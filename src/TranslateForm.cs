@@ -400,7 +400,7 @@ namespace EnglishTranslate
 
 
 
-                HttpResponseMessage response = await httpClient.PostAsync("https://api.ocr.space/Parse/Image", form);
+                HttpResponseMessage response = await httpClient.PostAsync(UtilFinalPath.OcrUrl, form);
                 string strContent = await response.Content.ReadAsStringAsync();
                 OCRResult.Rootobject ocrResult = JsonConvert.DeserializeObject<OCRResult.Rootobject>(strContent);
 
