@@ -9,8 +9,8 @@ dotnet build stubs/Services -v q -nologo
 dotnet stubs/Services/bin/Debug/net10.0/Services.dll --urls=http://127.0.0.1:$port \
   --AppId=20260001 --SecretKey=stand-in-secret --OcrKey=stand-in-ocr-key --Logging:LogLevel:Default=Warning &
 services=$!
-trap 'kill $services' EXIT
-until (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; do sleep 0.2; done
+trap 'kill $services 2>/dev/null || true' EXIT
+for i in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
 export TRANSLATE_URL=http://127.0.0.1:$port/api/trans/vip/translate OCR_URL=http://127.0.0.1:$port/Parse/Image
 if [ "${1:-}" = start ]; then
   dotnet build src -v q -nologo

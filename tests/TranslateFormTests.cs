@@ -211,6 +211,17 @@ namespace EnglishTranslate.Tests
         }
 
         [Fact]
+        public void CloseButton_TurnsRedOnHoverAndBackOnLeave()
+        {
+            Open();
+            Button close = Get<Button>("BtnClose");
+            Raise(close, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+            Assert.Equal(Color.Red, close.BackColor);
+            Raise(close, "OnMouseLeave", EventArgs.Empty);
+            Assert.Equal(Color.FromArgb(26, 26, 26), close.BackColor);
+        }
+
+        [Fact]
         public void Maximize_FillsTheScreen()
         {
             Open();
