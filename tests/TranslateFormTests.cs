@@ -28,7 +28,7 @@ namespace EnglishTranslate.Tests
         /// </summary>
         private void Open(string secretKey = SecretKey, string ocrKey = OcrKey)
         {
-            WriteSettings(AppId, secretKey, ocrKey);
+            WriteSettings(secretKey, ocrKey);
             form = new TranslateForm();
             form.Show();
         }
@@ -38,11 +38,11 @@ namespace EnglishTranslate.Tests
             form.Dispose();
         }
 
-        private static void WriteSettings(string appId, string secretKey, string ocrKey)
+        private static void WriteSettings(string secretKey, string ocrKey)
         {
             UtilJsonReaderAndWriter.WriterJson(UtilFinalPath.SettingPath, new Dictionary<string, string>
             {
-                ["AppID"] = appId, ["secretKey"] = secretKey, ["OCRKey"] = ocrKey, ["OCRLanguage"] = "8", ["Other"] = "kept"
+                ["AppID"] = AppId, ["secretKey"] = secretKey, ["OCRKey"] = ocrKey, ["OCRLanguage"] = "8", ["Other"] = "kept"
             });
         }
 
