@@ -14,11 +14,9 @@ var words = File.ReadAllLines(Path.Combine(AppContext.BaseDirectory, "words.txt"
 
 object TranslateError(string code, string msg) => new { error_code = code, error_msg = msg };
 
-app.MapMethods("/api/trans/vip/translate", new[] { "GET", "POST" }, async (HttpRequest request) =>
+app.MapGet("/api/trans/vip/translate", (HttpRequest request) =>
 {
-    var fields = request.HasFormContentType ? (await request.ReadFormAsync()).ToDictionary(f => f.Key, f => f.Value.ToString())
-        : request.Query.ToDictionary(f => f.Key, f => f.Value.ToString());
-    string Field(string name) => fields.TryGetValue(name, out var v) ? v : "";
+    string Field(string name) => request.Query[name].ToString();
     string q = Field("q"), from = Field("from"), to = Field("to");
     if (new[] { q, from, to, Field("appid"), Field("salt"), Field("sign") }.Any(string.IsNullOrEmpty))
         return Results.Json(TranslateError("54000", "PARAM_FROM_TO_OR_Q_EMPTY"));
@@ -31,7 +29,10 @@ app.MapMethods("/api/trans/vip/translate", new[] { "GET", "POST" }, async (HttpR
     if (to == "zh")
         dst = Regex.Replace(q, "[A-Za-z]+", m => words.FirstOrDefault(w => w[0] == m.Value.ToLowerInvariant())?[1] ?? m.Value);
     else if (to == "en")
-        foreach (var w in words.OrderByDescending(w => w[1].Length)) dst = dst.Replace(w[1], w[0] + " ").Replace("  ", " ").Trim();
+    {
+        foreach (var w in words.OrderByDescending(w => w[1].Length)) dst = dst.Replace(w[1], w[0] + " ");
+        dst = dst.Replace("  ", " ").Trim();
+    }
     return Results.Json(new { from, to, trans_result = new[] { new { src = q, dst } } });
 });
 
@@ -50,7 +51,7 @@ app.MapPost("/Parse/Image", async (HttpRequest request) =>
         return Results.Json(OcrError(99, "E301: no image"));
     string path = Path.GetTempFileName();
     await using (var file = File.Create(path)) await image.CopyToAsync(file);
-    var tesseract = Process.Start(new ProcessStartInfo("tesseract", new[] { path, "stdout", "-l", lang }) { RedirectStandardOutput = true, RedirectStandardError = true });
+    var tesseract = Process.Start(new ProcessStartInfo("tesseract", new[] { path, "stdout", "-l", lang }) { RedirectStandardOutput = true });
     string text = await tesseract.StandardOutput.ReadToEndAsync();
     await tesseract.WaitForExitAsync();
     File.Delete(path);
