@@ -74,12 +74,11 @@ namespace EnglishTranslate
                 // display name.
                 if (comboBoxDst.SelectedItem.ToString() == "自动检测")
                 {
-                    // This matches any first character outside U+0000 to U+00FF, not only Chinese.
-                    Regex regexZh = new Regex("^[^\u0000-\u00FF]");//中文
-                    Regex regexEn = new Regex("^[a-zA-Z]");//英文
-                    // Only the first character is tested, and the English test runs first. If it
-                    // is neither a Latin letter nor above U+00FF (for example a digit or a space),
-                    // dst stays empty.
+                    // regexZh takes any character above U+00FF, not only Chinese.
+                    Regex regexZh = new Regex("^[\u0000-\u00FF-[a-zA-Z]]*[^\u0000-\u00FF]");//中文
+                    Regex regexEn = new Regex("^[\u0000-\u00FF-[a-zA-Z]]*[a-zA-Z]");//英文
+                    // Leading digits, spaces and punctuation are skipped; the first Latin letter or
+                    // character above U+00FF decides. With neither in the text, dst stays empty.
                     if (regexEn.IsMatch(query))
                     {
                         //目标是中文
@@ -141,7 +140,7 @@ namespace EnglishTranslate
 
         private void PanelDst_Paint(object sender, PaintEventArgs e)
         {
-            ControlPaint.DrawBorder(e.Graphics, panelSrc.ClientRectangle, Color.LightGray, 1, ButtonBorderStyle.Solid,
+            ControlPaint.DrawBorder(e.Graphics, panelDst.ClientRectangle, Color.LightGray, 1, ButtonBorderStyle.Solid,
                              Color.LightGray, 1, ButtonBorderStyle.Solid, Color.LightGray, 1,
                              ButtonBorderStyle.Solid, Color.LightGray, 1, ButtonBorderStyle.Solid);
         }
@@ -335,9 +334,12 @@ namespace EnglishTranslate
 
         }
 
+        private ToolTip toolTip = null;
+
         private void SuspensionControl(Control control, string suspensionInfo, int autoPopDelay, int initialDelay, int reshowDelay, bool showAlways)
         {
-            ToolTip toolTip = new ToolTip
+            toolTip?.Dispose();
+            toolTip = new ToolTip
             {
                 AutoPopDelay = autoPopDelay,
                 InitialDelay = initialDelay,
@@ -387,8 +389,8 @@ namespace EnglishTranslate
 
 
                 form.Add(new StringContent(configJsons["OCRKey"]), "apikey");
-                // OCRLanguage is stored as text. A non-numeric value throws here and is only
-                // written to the console.
+                // OCRLanguage is stored as text. A non-numeric value throws here and ends in the
+                // failure message below.
                 form.Add(new StringContent(UtilOcr.getSelectedLanguage(Convert.ToInt32(configJsons["OCRLanguage"]))), "language");
 
                 if (!string.IsNullOrEmpty(ImagePath))
@@ -409,7 +411,10 @@ namespace EnglishTranslate
                     for (int i = 0; i < ocrResult.ParsedResults.Count(); i++) content += ocrResult.ParsedResults[i].ParsedText;
                 }
                 else //异常（超时或文字太多）
+                {
                     Console.WriteLine("ERROR: ," + strContent);
+                    MessageBox.Show("识别失败");
+                }
                 // This runs for every exit code. A failed parse therefore clears the previous
                 // result.
                 RichTxtDst.Text = content;
@@ -417,9 +422,9 @@ namespace EnglishTranslate
             }
             catch (Exception ex)
             {
-                // Failures only reach the console. The window shows nothing and keeps the old
-                // target text.
+                // The window keeps the old target text.
                 Console.WriteLine("Ooops," + ex.Message);
+                MessageBox.Show("识别失败");
             }
             finally
             {
@@ -448,9 +453,11 @@ namespace EnglishTranslate
                 // The image goes through the clipboard so Paste can show it in the source box.
                 // Whatever the clipboard held before is replaced.
                 Clipboard.Clear();
-                Bitmap bl = new Bitmap(iptdlgFileInput.FileName);
-                Clipboard.SetImage(bl);
-                RichTxtSrc.Paste();
+                using (Bitmap bl = new Bitmap(iptdlgFileInput.FileName))
+                {
+                    Clipboard.SetImage(bl);
+                    RichTxtSrc.Paste();
+                }
                 string imageExtension = Path.GetExtension(iptdlgFileInput.FileName).ToLower();
                 // async void: this handler returns before recognition finishes.
                 OcrDistinguish(iptdlgFileInput.FileName, imageExtension);

@@ -123,7 +123,7 @@ namespace EnglishTranslate.Tests
 
         [Theory]
         [InlineData("wrong-secret", "hello")]
-        [InlineData(SecretKey, "42 apples")]
+        [InlineData(SecretKey, "42")]
         public void Translate_FailureShowsMessageAndEnablesButtons(string secretKey, string text)
         {
             Open(secretKey);
@@ -166,11 +166,11 @@ namespace EnglishTranslate.Tests
         }
 
         [Fact]
-        public void Ocr_WrongKeyLeavesRightBoxEmptyAndOnlyFilesAreTaken()
+        public void Ocr_WrongKeyShowsMessageAndOnlyFilesAreTaken()
         {
             Open(ocrKey: "wrong-key");
             Get<RichTextBox>("RichTxtDst").Text = "old";
-            DropOnSource(DrawText("HELLO"));
+            Assert.Equal("识别失败", WithDialog(() => DropOnSource(DrawText("HELLO")), dialog => dialog.Close()));
             Assert.Equal("", Get<RichTextBox>("RichTxtDst").Text);
             Assert.True(Get<Button>("BtnOcrOpenImg").Enabled);
 
