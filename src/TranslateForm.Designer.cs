@@ -60,7 +60,7 @@ namespace EnglishTranslate
             this.btnTranslate.TabIndex = 0;
             this.btnTranslate.Text = "翻  译";
             this.btnTranslate.UseVisualStyleBackColor = false;
-            this.btnTranslate.Click += new System.EventHandler(this.Button1_Click);
+            this.btnTranslate.Click += new System.EventHandler(this.BtnTranslate_Click);
             // 
             // panelHeader
             // 
@@ -169,7 +169,7 @@ namespace EnglishTranslate
             this.panelSrc.Name = "panelSrc";
             this.panelSrc.Size = new System.Drawing.Size(571, 502);
             this.panelSrc.TabIndex = 6;
-            this.panelSrc.Paint += new System.Windows.Forms.PaintEventHandler(this.Panel1_Paint);
+            this.panelSrc.Paint += new System.Windows.Forms.PaintEventHandler(this.PanelSrc_Paint);
             // 
             // btnClearTxt
             // 
@@ -183,7 +183,7 @@ namespace EnglishTranslate
             this.btnClearTxt.TabIndex = 12;
             this.btnClearTxt.UseVisualStyleBackColor = false;
             this.btnClearTxt.Click += new System.EventHandler(this.BtnClearTxt_Click);
-            this.btnClearTxt.MouseHover += new System.EventHandler(this.Button4_MouseHover);
+            this.btnClearTxt.MouseHover += new System.EventHandler(this.BtnClearTxt_MouseHover);
             // 
             // BtnOcrOpenImg
             // 
@@ -196,7 +196,7 @@ namespace EnglishTranslate
             this.BtnOcrOpenImg.Size = new System.Drawing.Size(50, 50);
             this.BtnOcrOpenImg.TabIndex = 12;
             this.BtnOcrOpenImg.UseVisualStyleBackColor = false;
-            this.BtnOcrOpenImg.Click += new System.EventHandler(this.BtnScreenShot_Click);
+            this.BtnOcrOpenImg.Click += new System.EventHandler(this.BtnOcrOpenImg_Click);
             this.BtnOcrOpenImg.MouseHover += new System.EventHandler(this.BtnOcrOpenImg_MouseHover);
             // 
             // panelDst
@@ -222,7 +222,7 @@ namespace EnglishTranslate
             this.btnCopyToClipboard.Size = new System.Drawing.Size(50, 50);
             this.btnCopyToClipboard.TabIndex = 13;
             this.btnCopyToClipboard.UseVisualStyleBackColor = false;
-            this.btnCopyToClipboard.Click += new System.EventHandler(this.Button6_Click);
+            this.btnCopyToClipboard.Click += new System.EventHandler(this.BtnCopyToClipboard_Click);
             this.btnCopyToClipboard.MouseHover += new System.EventHandler(this.BtnCopyToClipboard_MouseHover);
             // 
             // RichTxtDst

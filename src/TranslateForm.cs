@@ -48,7 +48,7 @@ namespace EnglishTranslate
 
 
         //这个去换行了
-        private void Button1_Click(object sender, EventArgs e)
+        private void BtnTranslate_Click(object sender, EventArgs e)
         {
 
             // languageTypes is only filled in TranslateForm_Load.
@@ -131,7 +131,7 @@ namespace EnglishTranslate
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Panel1_Paint(object sender, PaintEventArgs e)
+        private void PanelSrc_Paint(object sender, PaintEventArgs e)
         {
             ControlPaint.DrawBorder(e.Graphics, panelSrc.ClientRectangle, Color.LightGray, 1, ButtonBorderStyle.Solid,
                  Color.LightGray, 1, ButtonBorderStyle.Solid, Color.LightGray, 1,
@@ -243,7 +243,7 @@ namespace EnglishTranslate
             RichTxtDst.Text = "";
         }
 
-        private void Button6_Click(object sender, EventArgs e)
+        private void BtnCopyToClipboard_Click(object sender, EventArgs e)
         {
             if (RichTxtDst.Text != "")
             {
@@ -318,11 +318,11 @@ namespace EnglishTranslate
             // KeyPreview is on, so Ctrl+Enter reaches the form even while a text box has focus.
             if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.Control)
             {
-                Button1_Click(this, EventArgs.Empty);
+                BtnTranslate_Click(this, EventArgs.Empty);
             }
         }
 
-        private void Button4_MouseHover(object sender, EventArgs e)
+        private void BtnClearTxt_MouseHover(object sender, EventArgs e)
         {
 
             SuspensionControl(btnClearTxt, "清除文本内容", 5000, 500, 500, true);
@@ -436,7 +436,7 @@ namespace EnglishTranslate
 
 
         }
-        private void BtnScreenShot_Click(object sender, EventArgs e)
+        private void BtnOcrOpenImg_Click(object sender, EventArgs e)
         {
             OpenFileDialog iptdlgFileInput = new OpenFileDialog();
             iptdlgFileInput.Filter = @"image files|*.jpg;*.JPG;*.gif;*.GIF;*.png;*.PNG;*.tif;*.TIF;*.bmp;*.bmp";
