@@ -22,7 +22,7 @@ namespace EnglishTranslate
             this.btnTranslate = new System.Windows.Forms.Button();
             this.panelHeader = new System.Windows.Forms.Panel();
             this.btnSetting = new System.Windows.Forms.Button();
-            this.BtnMuim = new System.Windows.Forms.Button();
+            this.BtnMin = new System.Windows.Forms.Button();
             this.BtnMax = new System.Windows.Forms.Button();
             this.BtnClose = new System.Windows.Forms.Button();
             this.RichTxtSrc = new System.Windows.Forms.RichTextBox();
@@ -66,7 +66,7 @@ namespace EnglishTranslate
             // 
             this.panelHeader.BackColor = System.Drawing.Color.FromArgb(26, 26, 26);
             this.panelHeader.Controls.Add(this.btnSetting);
-            this.panelHeader.Controls.Add(this.BtnMuim);
+            this.panelHeader.Controls.Add(this.BtnMin);
             this.panelHeader.Controls.Add(this.BtnMax);
             this.panelHeader.Controls.Add(this.BtnClose);
             this.panelHeader.Dock = System.Windows.Forms.DockStyle.Top;
@@ -91,23 +91,23 @@ namespace EnglishTranslate
             this.btnSetting.UseVisualStyleBackColor = false;
             this.btnSetting.Click += new System.EventHandler(this.BtnSetting_Click);
             // 
-            // BtnMuim
+            // BtnMin
             // 
-            this.BtnMuim.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BtnMuim.BackColor = System.Drawing.Color.FromArgb(26, 26, 26);
-            this.BtnMuim.FlatAppearance.BorderSize = 0;
-            this.BtnMuim.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BtnMuim.Image = global::EnglishTranslate.Properties.Resources.minusx3_12px_39493_easyicon_net;
-            this.BtnMuim.Location = new System.Drawing.Point(1085, 0);
-            this.BtnMuim.Margin = new System.Windows.Forms.Padding(5);
-            this.BtnMuim.Name = "BtnMuim";
-            this.BtnMuim.Padding = new System.Windows.Forms.Padding(2);
-            this.BtnMuim.Size = new System.Drawing.Size(54, 46);
-            this.BtnMuim.TabIndex = 5;
-            this.BtnMuim.UseVisualStyleBackColor = false;
-            this.BtnMuim.Click += new System.EventHandler(this.BtnMuim_Click);
-            this.BtnMuim.MouseLeave += new System.EventHandler(this.BtnMuim_MouseLeave);
-            this.BtnMuim.MouseMove += new System.Windows.Forms.MouseEventHandler(this.BtnMuim_MouseMove);
+            this.BtnMin.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtnMin.BackColor = System.Drawing.Color.FromArgb(26, 26, 26);
+            this.BtnMin.FlatAppearance.BorderSize = 0;
+            this.BtnMin.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BtnMin.Image = global::EnglishTranslate.Properties.Resources.minusx3_12px_39493_easyicon_net;
+            this.BtnMin.Location = new System.Drawing.Point(1085, 0);
+            this.BtnMin.Margin = new System.Windows.Forms.Padding(5);
+            this.BtnMin.Name = "BtnMin";
+            this.BtnMin.Padding = new System.Windows.Forms.Padding(2);
+            this.BtnMin.Size = new System.Drawing.Size(54, 46);
+            this.BtnMin.TabIndex = 5;
+            this.BtnMin.UseVisualStyleBackColor = false;
+            this.BtnMin.Click += new System.EventHandler(this.BtnMin_Click);
+            this.BtnMin.MouseLeave += new System.EventHandler(this.BtnMin_MouseLeave);
+            this.BtnMin.MouseMove += new System.Windows.Forms.MouseEventHandler(this.BtnMin_MouseMove);
             // 
             // BtnMax
             // 
@@ -346,7 +346,7 @@ namespace EnglishTranslate
         private System.Windows.Forms.Button btnTranslate;
         private System.Windows.Forms.Panel panelHeader;
         private System.Windows.Forms.RichTextBox RichTxtSrc;
-        private System.Windows.Forms.Button BtnMuim;
+        private System.Windows.Forms.Button BtnMin;
         private System.Windows.Forms.Button BtnMax;
         private System.Windows.Forms.Button BtnClose;
         private System.Windows.Forms.Panel panelSrc;

@@ -188,7 +188,7 @@ namespace EnglishTranslate
             }
         }
 
-        private void BtnMuim_Click(object sender, EventArgs e)
+        private void BtnMin_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
@@ -293,15 +293,15 @@ namespace EnglishTranslate
             BtnMax.BackColor = Color.FromArgb(26, 26, 26);
         }
 
-        private void BtnMuim_MouseMove(object sender, MouseEventArgs e)
+        private void BtnMin_MouseMove(object sender, MouseEventArgs e)
         {
-            BtnMuim.BackColor = Color.FromArgb(46, 46, 46);
+            BtnMin.BackColor = Color.FromArgb(46, 46, 46);
 
         }
 
-        private void BtnMuim_MouseLeave(object sender, EventArgs e)
+        private void BtnMin_MouseLeave(object sender, EventArgs e)
         {
-            BtnMuim.BackColor = Color.FromArgb(26, 26, 26);
+            BtnMin.BackColor = Color.FromArgb(26, 26, 26);
 
         }
 

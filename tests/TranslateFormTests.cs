@@ -235,7 +235,7 @@ namespace EnglishTranslate.Tests
         public void ShowInTrayMenu_RestoresMinimizedWindow()
         {
             Open();
-            Click("BtnMuim");
+            Click("BtnMin");
             WaitUntil(() => form.WindowState == FormWindowState.Minimized);
             Assert.Equal(FormWindowState.Minimized, form.WindowState);
             Get<ToolStripMenuItem>("显示ToolStripMenuItem").PerformClick();
