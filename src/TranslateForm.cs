@@ -82,12 +82,12 @@ namespace EnglishTranslate
                     if (regexEn.IsMatch(query))
                     {
                         //目标是中文
-                        dst = languageTypes["中文"].ToString();
+                        dst = languageTypes["中文"];
                     }
                     else if (regexZh.IsMatch(query))
                     {
                         //目标是英文
-                        dst = languageTypes["英语"].ToString();
+                        dst = languageTypes["英语"];
                     }
 
                 }
@@ -110,7 +110,7 @@ namespace EnglishTranslate
             }
             catch
             {
-                MessageBox.Show($"翻译失败");
+                MessageBox.Show("翻译失败");
 
             }
             finally
