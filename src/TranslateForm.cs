@@ -33,7 +33,7 @@ namespace EnglishTranslate
             InitializeComponent();
 
             // DragEnter must set an effect other than None, or DragDrop never fires.
-            RichTxtSrc.DragEnter += RichTxtSrc_DragEnter;//拖动从外部进入richTextBox1区域时的事件--执行语句
+            RichTxtSrc.DragEnter += RichTxtSrc_DragEnter;//拖动从外部进入RichTxtSrc区域时的事件--执行语句
             RichTxtSrc.DragDrop += RichTxtSrc_DragDrop;//拖动完成,放下后触发的事件--执行语句
         }
         /// <summary>
@@ -222,7 +222,7 @@ namespace EnglishTranslate
 
         private Dictionary<string, string> GetLanguageType()
         {
-            Dictionary<string, string> d1 = new Dictionary<string, string>();
+            Dictionary<string, string> types = new Dictionary<string, string>();
             string language = global::EnglishTranslate.Properties.Resources.language;
             // The split yields alternating items: code, display name, code, display name. An odd
             // count makes i + 1 run past the end. A duplicate display name makes Add throw.
@@ -231,10 +231,10 @@ namespace EnglishTranslate
             {
                 // The key is the display name with line breaks removed, which is what the combo
                 // boxes show. The value is the code sent to the service.
-                d1.Add(languages[i + 1].Replace("\r\n", ""), languages[i]);
+                types.Add(languages[i + 1].Replace("\r\n", ""), languages[i]);
             }
 
-            return d1;
+            return types;
         }
 
         private void Button4_Click(object sender, EventArgs e)
@@ -453,9 +453,9 @@ namespace EnglishTranslate
                 // The image goes through the clipboard so Paste can show it in the source box.
                 // Whatever the clipboard held before is replaced.
                 Clipboard.Clear();
-                using (Bitmap bl = new Bitmap(iptdlgFileInput.FileName))
+                using (Bitmap bitmap = new Bitmap(iptdlgFileInput.FileName))
                 {
-                    Clipboard.SetImage(bl);
+                    Clipboard.SetImage(bitmap);
                     RichTxtSrc.Paste();
                 }
                 string imageExtension = Path.GetExtension(iptdlgFileInput.FileName).ToLower();
@@ -485,9 +485,9 @@ namespace EnglishTranslate
         private void RichTxtSrc_DragDrop(object sender, DragEventArgs e)
         {
             // Only the first dropped file is sent to OCR.
-            string[] s = (string[])e.Data.GetData(DataFormats.FileDrop);   //定义一个数组用于接收拖出来的文件名
-            string imageExtension = Path.GetExtension(s[0]).ToLower();
-            OcrDistinguish(s[0], imageExtension);
+            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);   //定义一个数组用于接收拖出来的文件名
+            string imageExtension = Path.GetExtension(files[0]).ToLower();
+            OcrDistinguish(files[0], imageExtension);
 
         }
 
